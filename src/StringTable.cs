@@ -1067,7 +1067,7 @@ namespace App.Strings
 				// = 3 the mask is 3 ^ 170 = 169; at i = 300 the index contributes 300 & 255 = 44,
 				// giving 44 ^ 170 = 134. The loop rewrites the array in place, so it must run
 				// exactly once; a second pass would restore the encoded form.
-				ptr = (byte)((int)ptr ^ i ^ 170);
+				ptr = (byte)(ptr ^ i ^ 170);
 			}
 		}
 	}
