@@ -1061,13 +1061,13 @@ namespace App.Strings
 			{
 				// A ref local lets the XOR write straight back into the array element without a
 				// separate index store.
-				ref byte ptr = ref StringTable.EncodedBytes[i];
+				ref byte element = ref StringTable.EncodedBytes[i];
 				// Each byte is XORed with the low 8 bits of its own index and with 170, so the
 				// same plain text encodes to different bytes at different positions. Example: at i
 				// = 3 the mask is 3 ^ 170 = 169; at i = 300 the index contributes 300 & 255 = 44,
 				// giving 44 ^ 170 = 134. The loop rewrites the array in place, so it must run
 				// exactly once; a second pass would restore the encoded form.
-				ptr = (byte)(ptr ^ i ^ 170);
+				element = (byte)(element ^ i ^ 170);
 			}
 		}
 	}
